@@ -18,6 +18,7 @@ namespace Tests
         public void EveryMessageHasTextAlsoUnderACultureWithoutItsOwn()
         {
             AssertEveryTextLoads();
+            CultureInfo culture = StringResource.Culture;
             try
             {
                 StringResource.Culture = new CultureInfo("de-DE");
@@ -25,7 +26,7 @@ namespace Tests
             }
             finally
             {
-                StringResource.Culture = null;
+                StringResource.Culture = culture;
             }
         }
     }
